@@ -25,7 +25,7 @@ public class ProjectInstaller : System.Configuration.Install.Installer {
         using (Microsoft.Win32.RegistryKey key =
             Microsoft.Win32.Registry.LocalMachine.OpenSubKey(
                 "System\\CurrentControlSet\\Services\\" +
-                this.HWMonitorService.ServiceName)) {
+                this.HWMonitorService.ServiceName, true)) {
             // A Start value of 2 means automatic start.
             key.SetValue("Start", 2);
             // DelayedAutostart is only read by Windows versions with major number 6 or higher.
@@ -66,6 +66,7 @@ public class ProjectInstaller : System.Configuration.Install.Installer {
         // 
         this.Installers.AddRange(new Installer[] {
             this.serviceProcessInstaller1, this.HWMonitorService});
+        this.AfterInstall += new System.Configuration.Install.InstallEventHandler(this.ProjectInstaller_AfterInstall);
     }
 }
 }
