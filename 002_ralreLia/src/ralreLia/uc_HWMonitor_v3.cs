@@ -532,7 +532,7 @@ namespace ralreLia
             }
             if(SupportFan)
             {
-                updateUIChart(values , 2 , 6 , chartFan);
+                updateUIChart(values , 2 , 8 , chartFan);
             }
             if(SupportVoltage)
             {
