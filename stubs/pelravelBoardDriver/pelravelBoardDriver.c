@@ -14,7 +14,7 @@
  *   nLVDS (2)  LVDSType (0)  LVDS<n>Detect (1: 1, 2: 0)  LVDS<n>Level (3)  LVDSName<i> ("")
  *     with n the driver's 1-based panel number and i the index the caller passes
  *   nGPI, nGPO, nGPIO (4)  GPI<i>, GPO<i>, GPIO<i> (0)  GPIOMode<i> (0; 1 output)
- *   nCustomGPIO (2)  nCDW (2)
+ *   nCustomGPIO (2)  CustomGPIO<i>, CustomGPIOMode<i> (0)  nCDW (2)  CDW<n> (0; 1 open, drawer n from 1)
  *   Fan<id>Mode (1 manual, 2 Smart Fan)  Fan<id>PWM  Fan<id>Target (60)  Fan<id>Tolerance (5)
  */
 #include <stdio.h>
@@ -120,10 +120,18 @@ static const char *keyn(const char *prefix, int n, const char *suffix)
     return key;
 }
 
-/* A pin number outside the board's count answers -1 and sets nothing. */
-static int pin_ok(const char *count, short pin)
+/* A pin or drawer outside the board's count answers -1 and sets nothing. */
+static short pin_get(const char *count, const char *prefix, short pin)
 {
-    return pin >= 0 && pin < geti(count);
+    return (pin >= 0 && pin < geti(count)) ? (short)geti(keyn(prefix, pin, "")) : -1;
+}
+
+static int pin_set(const char *count, const char *prefix, short pin, int value)
+{
+    if (pin < 0 || pin >= geti(count))
+        return 0;
+    set(keyn(prefix, pin, ""), value != 0);
+    return 1;
 }
 
 const char *BIOS_GetBoardName(void)
@@ -212,37 +220,40 @@ short GPIO_GetnGPO(void) { return (short)geti("nGPO"); }
 short GPIO_GetnGPIO(void) { return (short)geti("nGPIO"); }
 short GPIO_GetnCustomGPIO(void) { return (short)geti("nCustomGPIO"); }
 
-short GPIO_GetGPIValue(short pin) { return pin_ok("nGPI", pin) ? (short)geti(keyn("GPI", pin, "")) : -1; }
-short GPIO_GetGPOValue(short pin) { return pin_ok("nGPO", pin) ? (short)geti(keyn("GPO", pin, "")) : -1; }
-short GPIO_GetGPIOValue(short pin) { return pin_ok("nGPIO", pin) ? (short)geti(keyn("GPIO", pin, "")) : -1; }
-short GPIO_GetGPIOMode(short pin) { return pin_ok("nGPIO", pin) ? (short)geti(keyn("GPIOMode", pin, "")) : -1; }
-
-int GPIO_SetGPOValue(short pin, int value)
-{
-    if (!pin_ok("nGPO", pin))
-        return 0;
-    set(keyn("GPO", pin, ""), value != 0);
-    return 1;
-}
-
-int GPIO_SetGPIOMode(short pin, int output)
-{
-    if (!pin_ok("nGPIO", pin))
-        return 0;
-    set(keyn("GPIOMode", pin, ""), output != 0);
-    return 1;
-}
+short GPIO_GetGPIValue(short pin) { return pin_get("nGPI", "GPI", pin); }
+short GPIO_GetGPOValue(short pin) { return pin_get("nGPO", "GPO", pin); }
+short GPIO_GetGPIOValue(short pin) { return pin_get("nGPIO", "GPIO", pin); }
+short GPIO_GetGPIOMode(short pin) { return pin_get("nGPIO", "GPIOMode", pin); }
+int GPIO_SetGPOValue(short pin, int value) { return pin_set("nGPO", "GPO", pin, value); }
+int GPIO_SetGPIOMode(short pin, int output) { return pin_set("nGPIO", "GPIOMode", pin, output); }
+short GPIO_GetCustomGPIOValue(short pin) { return pin_get("nCustomGPIO", "CustomGPIO", pin); }
+short GPIO_GetCustomGPIOMode(short pin) { return pin_get("nCustomGPIO", "CustomGPIOMode", pin); }
+int GPIO_SetCustomGPIOMode(short pin, int output) { return pin_set("nCustomGPIO", "CustomGPIOMode", pin, output); }
 
 /* Only a pin in output mode is driven; an input's level comes from outside (the file). */
 int GPIO_SetGPIOValue(short pin, int value)
 {
-    if (GPIO_GetGPIOMode(pin) != 1)
-        return 0;
-    set(keyn("GPIO", pin, ""), value != 0);
-    return 1;
+    return GPIO_GetGPIOMode(pin) == 1 && pin_set("nGPIO", "GPIO", pin, value);
 }
 
+int GPIO_SetCustomGPIOValue(short pin, int value)
+{
+    return GPIO_GetCustomGPIOMode(pin) == 1 && pin_set("nCustomGPIO", "CustomGPIO", pin, value);
+}
+
+/* Drawers are numbered from 1. An opened drawer stays open until its key is set back to 0, as a
+   person closes it. */
 short CDW_GetnCDW(void) { return (short)geti("nCDW"); }
+static int drawer_ok(short n) { return n >= 1 && n <= geti("nCDW"); }
+short CDW_GetStatus(short n) { return drawer_ok(n) ? (short)geti(keyn("CDW", n, "")) : -1; }
+
+int CDW_Open(short n)
+{
+    if (!drawer_ok(n))
+        return 0;
+    set(keyn("CDW", n, ""), 1);
+    return 1;
+}
 
 int FAN_SetFanModeManual(int fan, unsigned char pwm)
 {

@@ -129,38 +129,38 @@ namespace talteRo {
 				switch (ucID)
 				{
 					case 0:
-						userCtrl = new talteRoUILib.uc_GPIO_v2();
+						userCtrl = new ralreLia.uc_GPIO_v3();
 						break;
 					case 1:
-						userCtrl = new talteRoUILib.uc_LVDS();
+						userCtrl = new ralreLia.uc_LVDS_v2();
 						break;
 					case 2:
-						userCtrl = new talteRoUILib.uc_CDW();
+						userCtrl = new ralreLia.uc_CDW();
 						break;
 					case 3:
 						if (Marshal.PtrToStringAnsi(BIOS_GetBoardName()).Equals("MS-9A80"))
 						{
-							userCtrl = new talteRoUILib.uc_WDT_9A80();
+							userCtrl = new ralreLia.uc_WDT();
 						}
 						else
 						{
-							userCtrl = new talteRoUILib.uc_WDT();
+							userCtrl = new ralreLia.uc_WDT();
 						}
 						break;
 					case 4:
-						userCtrl = new talteRoUILib.uc_About();
+						userCtrl = new ralreLia.uc_About();
 						break;
 					case 5:
-						userCtrl = new talteRoUILib.uc_HWMonitorV2();
+						userCtrl = new ralreLia.uc_HWMonitor_v3();
 						break;
 					case 6:
-						userCtrl = new talteRoUILib.uc_Setting();
+						userCtrl = new ralreLia.uc_HWMonitor_v3();
 						break;
 					case 7:
-						userCtrl = new talteRoUILib.uc_EventViewer();
+						userCtrl = new ralreLia.uc_EventViewer();
 						break;
 					case 8:
-						userCtrl = new talteRoUILib.uc_CustomGPIO();
+						userCtrl = new ralreLia.uc_CustomGPIO();
 						break;
 				}
 				userCtrl.Location = new Point(width, 0);
