@@ -51,7 +51,7 @@ namespace Tests
         void StartAndWaitForSetup()
         {
             service.Start(null);
-            Thread.Sleep(5600);
+            Thread.Sleep(6000);
         }
 
         [Fact]

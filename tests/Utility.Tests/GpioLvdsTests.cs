@@ -47,5 +47,27 @@ namespace Tests
             Assert.Equal("5", Settings(@"\LVDS\1").GetValue("Level").ToString());
             Assert.Equal("LVDS2 not detected!", Field<Label>(uc, "lb_LVDSWarn2").Text);
         }
+    
+        [Fact]
+        public void GPIO_AFixedModeOrAnInputPinIgnoresClicks()
+        {
+            SetBoard("nGPO=1", "nGPIO=1");
+            var uc = Show(new uc_GPIO_v3());
+            var gpo = (uc_GPIO_single_v3)Field<FlowLayoutPanel>(uc, "flowLayoutPanel_GPO").Controls[0];
+            var gpio = (uc_GPIO_single_v3)Field<FlowLayoutPanel>(uc, "flowLayoutPanel_GPIO").Controls[0];
+            Click(gpo, "btn_Mode");
+            Click(gpio, "btn_Value");
+            Assert.Equal(new[] { true, false, false }, new[] { gpo.IOMode, gpio.IOMode, gpio.IOValue });
+            Assert.Null(Board("GPIO0"));
+        }
+
+        [Fact]
+        public void LVDS_OnMS98H3ShowsOnlyThePanelOfTheBoardsType()
+        {
+            SetBoard("BoardName=MS-98H3", "LVDSType=1", "LVDS2Detect=1");
+            var uc = Show(new uc_LVDS_v2());
+            Assert.False(Field<Panel>(uc, "panel_LVDS1").Visible);
+            Assert.True(Field<Panel>(uc, "panel_LVDS2").Visible);
+        }
     }
 }

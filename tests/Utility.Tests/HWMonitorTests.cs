@@ -61,5 +61,13 @@ namespace Tests
                 Assert.Equal(new object[] { "11.4", "12.6", "True", "+12V" }, new[] { key.GetValue("Min"), key.GetValue("Max"), key.GetValue("Alarm"), key.GetValue("Name") });
             Assert.True(ServiceRunning());
         }
+    
+        [Fact]
+        public void WithoutTheService_HidesTheAlarmSettings()
+        {
+            var uc = Show(new uc_HWMonitor_v3());
+            Assert.False(Field<Panel>(uc, "panel_foot").Visible);
+            Assert.False(Field<NumericUpDown>(Row(uc, 0), "nud_Min").Visible);
+        }
     }
 }

@@ -56,6 +56,19 @@ namespace Tests
         }
 
         [Fact]
+        public void Start_UnsupportedBoardWithoutTheServiceSaysSoAndHidesTheServiceSettings()
+        {
+            SetBoard("nGPI=-1");
+            using (var main = ShowMain())
+            {
+                Assert.Equal("Utility for Windows", main.Text);
+                Assert.Equal("Product Not Support ", Field<Label>(main, "lb_BoardName").Text);
+                Assert.False(Field<Button>(main, "btn_Settings").Visible || Field<Button>(main, "btn_Alarms").Visible);
+                Assert.False(Field<Panel>(Open<uc_WDT>(main, "btn_WDT"), "panel_Service").Visible);
+            }
+        }
+
+        [Fact]
         public void MenuButtons_OpenSwapAndCloseThePanelBesideTheMenu()
         {
             using (var main = ShowMain())
