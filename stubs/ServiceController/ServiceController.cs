@@ -3,7 +3,7 @@
 // the members the utility calls. The services are the subkeys of
 // HKLM\SYSTEM\CurrentControlSet\Services (ImagePath names the exe); Mono's registry keeps key
 // names in lower case, so a service is named as mono-service names it, by its exe's file name. One
-// runs while mono-service's lock file for its exe (<temp>/<exe file name>.lock) names a live
+// runs while mono-service's lock file for its exe (/tmp/<exe file name>.lock) names a live
 // process. Start runs mono-service on ImagePath, Stop sends SIGTERM (mono-service then calls
 // OnStop). mono-service cannot deliver a custom command: ExecuteCommand only checks, as the real
 // class does, that the service runs, and the command goes no further.
@@ -61,7 +61,7 @@ namespace System.ServiceProcess
 
         int Pid()
         {
-            string lockFile = Path.Combine(Path.GetTempPath(), Path.GetFileName(ImagePath()) + ".lock");
+            string lockFile = Path.Combine("/tmp", Path.GetFileName(ImagePath()) + ".lock");
             int pid;
             if (!File.Exists(lockFile) || !int.TryParse(File.ReadAllText(lockFile).Trim(), out pid))
                 return 0;

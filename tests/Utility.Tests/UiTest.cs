@@ -60,7 +60,7 @@ namespace Tests
             Registry.LocalMachine.CreateSubKey(ServiceKey).SetValue("ImagePath", ServiceExe);
         }
 
-        static readonly string LockFile = Path.Combine(Path.GetTempPath(), "HWMonitorService.exe.lock");
+        static readonly string LockFile = Path.Combine("/tmp", "HWMonitorService.exe.lock");
 
         protected static bool ServiceRunning()
         {
