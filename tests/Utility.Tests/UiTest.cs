@@ -80,10 +80,27 @@ namespace Tests
             }
             else if (ServiceRunning())
             {
-                Process service = Process.GetProcessById(int.Parse(File.ReadAllText(LockFile).Trim()));
-                Process.Start("kill", service.Id.ToString()).WaitForExit();
-                service.WaitForExit(5000);
+                string pid = File.ReadAllText(LockFile).Trim();
+                Process.Start("kill", pid).WaitForExit();
+                for (int i = 0; i < 50 && Alive(pid); i++)
+                    Thread.Sleep(100);
                 File.Delete(LockFile);
+            }
+        }
+
+        /// <summary>
+        /// The service is not this process's child, so its end is seen in /proc, where it may stay
+        /// a zombie until its parent reaps it.
+        /// </summary>
+        static bool Alive(string pid)
+        {
+            try
+            {
+                return !File.ReadAllText("/proc/" + pid + "/status").Contains("State:\tZ");
+            }
+            catch (IOException)
+            {
+                return false;
             }
         }
 
