@@ -38,8 +38,14 @@ namespace System.ServiceProcess
             {
                 if (services == null)
                     return new ServiceController[0];
-                return services.GetSubKeyNames().Select(name => new ServiceController(name)).Select(service =>
-                    new ServiceController(Path.GetFileNameWithoutExtension(service.ImagePath()))).ToArray();
+                return services.GetSubKeyNames().Select(name =>
+                {
+                    using (RegistryKey key = services.OpenSubKey(name))
+                    {
+                        string path = key.GetValue("ImagePath") as string;
+                        return new ServiceController((path == null) ? name : Path.GetFileNameWithoutExtension(path));
+                    }
+                }).ToArray();
             }
         }
 
