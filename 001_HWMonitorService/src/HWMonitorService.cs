@@ -176,22 +176,23 @@ public class HWMonitorService : ServiceBase {
     /// <summary>
     /// Reads the watchdog settings from HKLM\SOFTWARE\HWMon Tool. If the key is absent, OpenSubKey
     /// returns null, and the resulting exception is logged as a warning. That exception also stops
-    /// any settings not yet read.
+    /// any settings not yet read. The key is closed on every path.
     /// </summary>
     private void InitWatchdogData() {
         try {
             string registPath = "SOFTWARE\\HWMon Tool\\";
             Microsoft.Win32.RegistryKey HKLM = Microsoft.Win32.Registry.LocalMachine;
-            Microsoft.Win32.RegistryKey regkey = HKLM.OpenSubKey(registPath);
-            // The casts need DWORD values, so a string value throws InvalidCastException. Any
-            // number other than 1 means off.
-            this.WDTAutoReset = ((int)regkey.GetValue("WDTAutoReset", 0) == 1) ? true : false;
-            this.WDTAutoStart = ((int)regkey.GetValue("WDTAutoStart", 0) == 1) ? true : false;
-            // Milliseconds between refreshes. The default 10000 gives one refresh every 10
-            // seconds.
-            this.WDTAutoResetInterval = Convert.ToInt32(regkey.GetValue("WDTAutoResetInterval", 10000));
-            this.WDTInitialTimer = Convert.ToInt16(regkey.GetValue("WDTInitialTimer", 60));
-            this.WDTInitialMode = ((int)regkey.GetValue("WDTInitialMode", 0) == 1) ? true : false;
+            using(Microsoft.Win32.RegistryKey regkey = HKLM.OpenSubKey(registPath)) {
+                // The casts need DWORD values, so a string value throws InvalidCastException. Any
+                // number other than 1 means off.
+                this.WDTAutoReset = ((int)regkey.GetValue("WDTAutoReset", 0) == 1) ? true : false;
+                this.WDTAutoStart = ((int)regkey.GetValue("WDTAutoStart", 0) == 1) ? true : false;
+                // Milliseconds between refreshes. The default 10000 gives one refresh every 10
+                // seconds.
+                this.WDTAutoResetInterval = Convert.ToInt32(regkey.GetValue("WDTAutoResetInterval", 10000));
+                this.WDTInitialTimer = Convert.ToInt16(regkey.GetValue("WDTInitialTimer", 60));
+                this.WDTInitialMode = ((int)regkey.GetValue("WDTInitialMode", 0) == 1) ? true : false;
+            }
         } catch(Exception ex) {
             LogData(ex.ToString(), EventLogEntryType.Warning);
         }
@@ -199,8 +200,9 @@ public class HWMonitorService : ServiceBase {
 
     /// <summary>
     /// Loads subkeys 0 to 19, each with Min, Max, Name and Unit strings and an Alarm flag. The
-    /// first missing value throws into the empty catch. Earlier slots keep their new values, later
-    /// slots and MonitorInterval keep their old ones, and needMonitor is not evaluated.
+    /// first missing value throws, and the exception is logged as a warning. Earlier slots keep
+    /// their new values, later slots and MonitorInterval keep their old ones, and needMonitor is
+    /// not evaluated.
     /// </summary>
     private void InitMonitorData() {
         try {
@@ -211,46 +213,44 @@ public class HWMonitorService : ServiceBase {
                 Microsoft.Win32.RegistryKey HKLM = Microsoft.Win32.Registry.LocalMachine;
                 // CreateSubKey makes the key when absent, so a fresh machine gets empty keys and
                 // stops at the Min check of slot 0.
-                Microsoft.Win32.RegistryKey regkey = HKLM.CreateSubKey(registPath);
+                using(Microsoft.Win32.RegistryKey regkey = HKLM.CreateSubKey(registPath)) {
+                    //讀取最小值
+                    data = (string)regkey.GetValue("Min", "");
+                    if(!data.Equals(""))
+                        val_min[i] = Convert.ToDouble(data);
+                    else
+                        throw new System.Exception("Min Data not Exist");
 
-                //讀取最小值
-                data = (string)regkey.GetValue("Min", "");
-                if(!data.Equals(""))
-                    val_min[i] = Convert.ToDouble(data);
-                else
-                    throw new System.Exception("Min Data not Exist");
+                    //讀取最大值
+                    data = (string)regkey.GetValue("Max", "");
+                    if(!data.Equals(""))
+                        val_max[i] = Convert.ToDouble(data);
+                    else
+                        throw new System.Exception("Max Data not Exist");
 
-                //讀取最大值
-                data = (string)regkey.GetValue("Max", "");
-                if(!data.Equals(""))
-                    val_max[i] = Convert.ToDouble(data);
-                else
-                    throw new System.Exception("Max Data not Exist");
+                    //讀取名稱
+                    data = (string)regkey.GetValue("Name", "");
+                    if(!data.Equals(""))
+                        val_name[i] = data;
+                    else
+                        throw new System.Exception("Name Data not Exist");
 
-                //讀取名稱
-                data = (string)regkey.GetValue("Name", "");
-                if(!data.Equals(""))
-                    val_name[i] = data;
-                else
-                    throw new System.Exception("Name Data not Exist");
+                    //讀取單位
+                    data = (string)regkey.GetValue("Unit", "");
+                    if(!data.Equals(""))
+                        val_unit[i] = data;
+                    else
+                        throw new System.Exception("Unit Data not Exist");
 
-                //讀取單位
-                data = (string)regkey.GetValue("Unit", "");
-                if(!data.Equals(""))
-                    val_unit[i] = data;
-                else
-                    throw new System.Exception("Unit Data not Exist");
-
-                //讀取是否啟用
-                data = (string)regkey.GetValue("Alarm");
-                // Alarm has no default, so an absent value leaves data null and this call throws,
-                // ending the load like a missing Min.
-                if(data.Equals("True"))
-                    val_alarm[i] = true;
-                else
-                    val_alarm[i] = false;
-
-                regkey.Close();
+                    //讀取是否啟用
+                    data = (string)regkey.GetValue("Alarm");
+                    // Alarm has no default, so an absent value leaves data null and this call throws,
+                    // ending the load like a missing Min.
+                    if(data.Equals("True"))
+                        val_alarm[i] = true;
+                    else
+                        val_alarm[i] = false;
+                }
             }
             string registPathInterval = "SOFTWARE\\HWMon Tool";
             Microsoft.Win32.RegistryKey HKLMInterval = Microsoft.Win32.Registry.LocalMachine;
@@ -270,7 +270,8 @@ public class HWMonitorService : ServiceBase {
                     break;
                 }
 
-        } catch {
+        } catch(Exception ex) {
+            LogData(ex.ToString(), EventLogEntryType.Warning);
         }
     }
 
@@ -288,6 +289,8 @@ public class HWMonitorService : ServiceBase {
         WDTTimer.Elapsed += new System.Timers.ElapsedEventHandler(this.WDTTimer_Elapsed);
         
         DelayTimer.Interval = 5 * 1000;
+        // One run only, even when the setup in DelayTimer_Elapsed throws.
+        DelayTimer.AutoReset = false;
         DelayTimer.Start();
     }
 
@@ -332,7 +335,7 @@ public class HWMonitorService : ServiceBase {
         SetupWDTService();
         SetupHWMService();
         LVDS_Reset();
-        // System.Timers.Timer repeats by default, so the delay timer is stopped after its one run.
+        // AutoReset is off, so the delay timer has already stopped after this one run.
         DelayTimer.Stop();
     }
 
@@ -399,8 +402,8 @@ public class HWMonitorService : ServiceBase {
     }
 
     /// <summary>
-    /// Stops the refresh timer but never disables the hardware watchdog, so nothing here refreshes
-    /// it afterwards.
+    /// Where the refresh timer ran, the hardware watchdog is disabled with it, since nothing
+    /// refreshes it afterwards. The next start arms it again when WDTAutoStart is set.
     /// </summary>
     protected override void OnStop() {
         if(DelayTimer.Enabled)
@@ -411,6 +414,8 @@ public class HWMonitorService : ServiceBase {
 
         if(WDTTimer.Enabled) {
             WDTTimer.Stop();
+            if(WDT_GetTimerStatus() == 1)
+                WDT_DisableTimer();
             LogData(this.ServiceName + ": Watchdog timer auto-reset service stoped.", EventLogEntryType.Information);
         }
 
@@ -498,8 +503,8 @@ public class HWMonitorService : ServiceBase {
     }
 
     /// <summary>
-    /// Temperatures and fan speeds are returned raw. Voltages are divided by 1000 in float, e.g.
-    /// 3300 gives 3.3f, which widens to 3.29999995231628. Any unknown slot returns 0.
+    /// Temperatures and fan speeds are returned raw. Voltages are divided by 1000 in double, e.g.
+    /// 3300 gives 3.3, equal to a stored limit of "3.3". Any unknown slot returns 0.
     /// </summary>
     private double getMonitorValue(int monitorItem) {
         double val = 0;
@@ -514,16 +519,16 @@ public class HWMonitorService : ServiceBase {
             case  7: val = HWM_GetSYSFAN5Speed(); break;
             case  8: val = HWM_GetSYSFAN6Speed(); break;
             case  9: val = HWM_GetSYSFAN7Speed(); break;
-            case 10: val = HWM_GetVCOREVoltage() / 1000f; break;
-            case 11: val = HWM_GetVCC3Voltage() / 1000f; break;
-            case 12: val = HWM_GetVCC5Voltage() / 1000f; break;
-            case 13: val = HWM_GetP12VVoltage() / 1000f; break;
-            case 14: val = HWM_GetVCC_DDRVoltage() / 1000f; break;
-            case 15: val = HWM_GetVCC3VVoltage() / 1000f; break;
-            case 16: val = HWM_GetVSB3VVoltage() / 1000f; break;
-            case 17: val = HWM_GetVSB5VVoltage() / 1000f; break;
-            case 18: val = HWM_GetVBATVoltage() / 1000f; break;
-            case 19: val = HWM_GetDCINVoltage() / 1000f; break;
+            case 10: val = HWM_GetVCOREVoltage() / 1000.0; break;
+            case 11: val = HWM_GetVCC3Voltage() / 1000.0; break;
+            case 12: val = HWM_GetVCC5Voltage() / 1000.0; break;
+            case 13: val = HWM_GetP12VVoltage() / 1000.0; break;
+            case 14: val = HWM_GetVCC_DDRVoltage() / 1000.0; break;
+            case 15: val = HWM_GetVCC3VVoltage() / 1000.0; break;
+            case 16: val = HWM_GetVSB3VVoltage() / 1000.0; break;
+            case 17: val = HWM_GetVSB5VVoltage() / 1000.0; break;
+            case 18: val = HWM_GetVBATVoltage() / 1000.0; break;
+            case 19: val = HWM_GetDCINVoltage() / 1000.0; break;
             default: break;
         }
         return val;

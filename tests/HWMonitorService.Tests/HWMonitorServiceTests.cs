@@ -97,6 +97,15 @@ namespace Tests
         }
 
         [Fact]
+        public void Start_RunsTheSetupOnceEvenWhenItFails()
+        {
+            Settings(@"\LVDS\1").SetValue("Level", "x");
+            StartAndWaitForSetup();
+            Assert.False(TimerRunning("DelayTimer"));
+            service.Stop();
+        }
+
+        [Fact]
         public void CustomCommands_ReloadTheMonitorAndWatchdogSettings()
         {
             service.Start(null);
@@ -134,6 +143,7 @@ namespace Tests
             Call("OnCustomCommand", 220);
             service.Stop();
             Assert.False(TimerRunning("WDTTimer"));
+            Assert.Equal("0", Board("WDTStatus"));
             var alarms = Alarms();
             Assert.Contains("Information: HIDAC Service: Watchdog timer auto-reset service stoped.", alarms);
             Assert.Contains("Information: HIDAC Service stoped.", alarms);
