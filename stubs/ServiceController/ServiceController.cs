@@ -21,7 +21,7 @@ namespace System.ServiceProcess
         Running = 4
     }
 
-    public class ServiceController
+    public class ServiceController : System.ComponentModel.Component
     {
         const string ServicesKey = @"SYSTEM\CurrentControlSet\Services";
 

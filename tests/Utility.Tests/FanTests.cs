@@ -12,7 +12,7 @@ namespace Tests
         [InlineData(typeof(uc_FAN_single_half8))]
         public void Set_SendsTheDutyAsPwmOrTheSmartFanSettingsOnlyAfterAChange(System.Type type)
         {
-            var fan = new Fan { name = "CPU Fan", rpm = 2400, pwm = 64, powerMode = 1, method = 1 };
+            var fan = new Fan { name = "CPU Fan", rpm = 2400, pwm = 64, powerMode = 1, method = 0 };
             Control uc = (type == typeof(uc_FAN_single)) ? new uc_FAN_single("MS-SIM1", 1, fan, false, 680, 0)
                 : (Control)System.Activator.CreateInstance(type, "MS-SIM1", 1, fan);
             Show(uc);

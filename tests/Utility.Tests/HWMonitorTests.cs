@@ -63,6 +63,16 @@ namespace Tests
         }
     
         [Fact]
+        public void NoSupportedSensor_ShowsTheHeadWithNoRows()
+        {
+            SetBoard("CPUTemperature=32767", "SYSTemperature=32767", "CPUFAN1Speed=32767", "SYSFAN1Speed=32767", "VCOREVoltage=32767", "VCC3Voltage=32767",
+                "VCC5Voltage=32767", "P12VVoltage=32767", "VCC_DDRVoltage=32767", "VSB3VVoltage=32767", "VBATVoltage=32767");
+            var uc = Show(new uc_HWMonitor_v3());
+            Assert.Single(Field<Panel>(uc, "panel_head").Controls);
+            Assert.Empty(Field<FlowLayoutPanel>(uc, "flowLayoutPanel1").Controls);
+        }
+
+        [Fact]
         public void WithoutTheService_HidesTheAlarmSettings()
         {
             var uc = Show(new uc_HWMonitor_v3());

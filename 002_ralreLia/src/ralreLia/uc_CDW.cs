@@ -98,7 +98,8 @@ namespace ralreLia
                 val[n - 1] = CDW_GetStatus(n);
             }
             // Elapsed runs on a pool thread, so the labels are only touched on the UI thread.
-            this.Invoke(updateUI, val);
+            if (IsHandleCreated)
+                this.Invoke(updateUI, val);
         }
 
         private void updateUILabels(short[] values)

@@ -87,7 +87,8 @@ namespace ralreLia
             {
                 val[k] = GPIO_GetCustomGPIOValue(k) == 1;
             }
-            this.Invoke(updateUI, val);
+            if (IsHandleCreated)
+                this.Invoke(updateUI, val);
         }
 
         private void updateUILabels(bool[] values)

@@ -164,7 +164,7 @@ namespace ralreLia
             else if (cb_auto.Checked)
                 changedCount++;
             //MANUAL MODE: check duty equal or not
-            else if (fanInfo.method != 0 && Duty != (int)numericUpDown_duty.Value)
+            else if (Duty != (int)numericUpDown_duty.Value)
                 changedCount++;
             // The Set buttons follow the warning, so applying is possible only while something
             // differs.
@@ -185,6 +185,7 @@ namespace ralreLia
             Duty = (fanInfo.pwm * 100 / 255);
             Duty += (fanInfo.pwm * 100 % 255 == 0) ? 0 : 1;
             lb_duty.Text = Duty + "% duty";
+            tableLayoutPanel1.Invalidate();
             CheckChangedValue();
         }
 

@@ -132,7 +132,7 @@ namespace ralreLia
             {
                     count++;
             }
-            else if (fanInfo.method != 0 && Duty != (int)numericUpDown_duty.Value)
+            else if (Duty != (int)numericUpDown_duty.Value)
             {
                 count++;
             }
@@ -153,6 +153,7 @@ namespace ralreLia
             this.Duty = fanInfo.pwm * 100 / 255
                 + ((fanInfo.pwm * 100 % 255 == 0) ? 0 : 1);
             this.lb_duty.Text = Duty + "% duty";
+            tableLayoutPanel1.Invalidate();
             CheckChangedValue();
         }
 

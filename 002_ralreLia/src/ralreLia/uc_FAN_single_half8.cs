@@ -122,8 +122,7 @@ namespace ralreLia
                     count++;
                 else
                 {
-                    // For method 0, a duty edit alone never marks the settings as changed.
-                    if(fanInfo.method != 0 && Duty != (int)numericUpDown_duty.Value)
+                    if(Duty != (int)numericUpDown_duty.Value)
                         count++;
                 }
             }
@@ -141,6 +140,7 @@ namespace ralreLia
             // the constructor.
             Duty = (fanInfo.pwm * 100 / 255) + (fanInfo.pwm * 100 % 255 == 0 ? 0 : 1);
             lb_duty.Text = Duty + "% duty";
+            tableLayoutPanel1.Invalidate();
             CheckChangedValue();
         }
 

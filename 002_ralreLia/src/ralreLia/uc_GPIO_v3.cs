@@ -266,9 +266,10 @@ namespace ralreLia
                 n++;
             }
             // Elapsed runs on a pool thread, so the pin controls are only touched through Invoke
-            // on the UI thread. The array order (GPI, then GPO, then GPIO) must match the order
-            // updateUILabels reads it in.
-            this.Invoke(updateUI, val);
+            // on the UI thread, and only while the control has a handle. The array order (GPI,
+            // then GPO, then GPIO) must match the order updateUILabels reads it in.
+            if (IsHandleCreated)
+                this.Invoke(updateUI, val);
         }
 
         private void updateUILabels(bool[] values)

@@ -381,9 +381,9 @@ namespace ralreLia
                 flowLayoutPanel_charts.Controls.Remove(tableLayoutPanel_Volt);
             }
             // The chart row is split evenly among the charts still present. With all three charts
-            // and a width of 680, each gets 226 pixels and the last takes the remaining 228. This
-            // divides by zero if no sensor is supported.
-            int ChartWidth=flowLayoutPanel_charts.Width/flowLayoutPanel_charts.Controls.Count;
+            // and a width of 680, each gets 226 pixels and the last takes the remaining 228. With
+            // no sensor supported no chart is left, and no width is needed.
+            int ChartWidth=(flowLayoutPanel_charts.Controls.Count==0) ? 0 : flowLayoutPanel_charts.Width/flowLayoutPanel_charts.Controls.Count;
             int ChartX_Total=0;
             if(SupportTemp)
             {
@@ -432,9 +432,9 @@ namespace ralreLia
             // Head
             int HeadWidth;
             // This estimates whether the rows will need a vertical scrollbar. It assumes about 22
-            // pixels per row plus two extra rows. At a width of 680 the limit is 30 rows, and the
+            // pixels per row plus two extra rows. At a height of 317 the limit is 14 rows, and the
             // header then leaves 50 pixels spare.
-            if (supportCount+2 > flowLayoutPanel1.Width / 22)
+            if (supportCount+2 > flowLayoutPanel1.Height / 22)
             {
                 // vertical scroll risk
                 HeadWidth = flowLayoutPanel1.Width - 50;
@@ -570,7 +570,10 @@ namespace ralreLia
             retValues[18] = HWM_GetVBATVoltage()/1000.0f;
             retValues[19] = HWM_GetDCINVoltage()/1000.0f;
 
-            Invoke(updateUI , retValues);
+            if(IsHandleCreated)
+            {
+                Invoke(updateUI , retValues);
+            }
         }
 
         #region - Chart Function -
@@ -671,6 +674,7 @@ namespace ralreLia
                 lb_Notice.ForeColor=Color.Red;
                 lb_Notice.Text="HWMonitor Service Start Failed.";
             }
+            service.Dispose();
         }
         public void StopService(string serviceName, int timeoutMilliseconds)
         {
@@ -687,6 +691,7 @@ namespace ralreLia
                 lb_Notice.ForeColor=Color.Red;
                 lb_Notice.Text="HWMonitor Service Stop Failed.";
             }
+            service.Dispose();
         }
         #endregion
 
@@ -694,12 +699,14 @@ namespace ralreLia
         {
             SetRegistryValue();
 
-            ServiceController HWService = new ServiceController("HWMonitorService");
-            // The command code tells the running service to reread its settings from the registry.
-            // ServiceController only accepts custom command codes from 128 to 255.
-            HWService.ExecuteCommand(ReloadHWMConfig);
-            // This has no timeout, so it blocks the UI until the service reports Running.
-            HWService.WaitForStatus(ServiceControllerStatus.Running);
+            using(ServiceController HWService = new ServiceController("HWMonitorService"))
+            {
+                // The command code tells the running service to reread its settings from the
+                // registry. ServiceController only accepts custom command codes from 128 to 255.
+                HWService.ExecuteCommand(ReloadHWMConfig);
+                // This has no timeout, so it blocks the UI until the service reports Running.
+                HWService.WaitForStatus(ServiceControllerStatus.Running);
+            }
             lb_Notice.ForeColor=Color.LawnGreen;
             lb_Notice.Text="Setting saved.";
         }

@@ -105,9 +105,11 @@ namespace ralreLia
                 key.SetValue("WDTInitialMode", rb_Minutes.Checked ? 1 : 0, RegistryValueKind.DWord);
             }
 
-            ServiceController HWService = new ServiceController("HWMonitorService");
-            HWService.ExecuteCommand(ReloadWDTConfig);
-            HWService.WaitForStatus(ServiceControllerStatus.Running);
+            using (ServiceController HWService = new ServiceController("HWMonitorService"))
+            {
+                HWService.ExecuteCommand(ReloadWDTConfig);
+                HWService.WaitForStatus(ServiceControllerStatus.Running);
+            }
             lb_Notice.ForeColor = Color.LawnGreen;
             lb_Notice.Text = "Setting saved.";
         }

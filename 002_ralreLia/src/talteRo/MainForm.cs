@@ -89,7 +89,7 @@ namespace talteRo {
 				this._PropertyInfo.SetValue(CurrentControl, true, null);
 				if (CurrentControl.HasChildren == false)
 				{
-					break;
+					continue;
 				}
 				SearchControl(CurrentControl);
 			}
@@ -225,7 +225,10 @@ namespace talteRo {
 			RegistryKey b = a.OpenSubKey(keynameA);
 			// If the key is missing, str stays null, so the "Test" check below fails.
 			if (b != null)
+			{
 				str = (string)b.GetValue("Mode");
+				b.Close();
+			}
 
 
 			nGPI = GPIO_GetnGPI();
@@ -323,6 +326,7 @@ namespace talteRo {
 			Color bgcB = Color.FromArgb(255, 8, 9, 15);
 			LinearGradientBrush lgbrush = new LinearGradientBrush(r, bgcA, bgcB, 360.0F);
 			g.FillRectangle(lgbrush, r);
+			lgbrush.Dispose();
 			this.Opacity = 0.95;
 		}
 
