@@ -185,13 +185,13 @@ public class HWMonitorService : ServiceBase {
             using(Microsoft.Win32.RegistryKey regkey = HKLM.OpenSubKey(registPath)) {
                 // The casts need DWORD values, so a string value throws InvalidCastException. Any
                 // number other than 1 means off.
-                this.WDTAutoReset = ((int)regkey.GetValue("WDTAutoReset", 0) == 1) ? true : false;
-                this.WDTAutoStart = ((int)regkey.GetValue("WDTAutoStart", 0) == 1) ? true : false;
+                this.WDTAutoReset = (int)regkey.GetValue("WDTAutoReset", 0) == 1;
+                this.WDTAutoStart = (int)regkey.GetValue("WDTAutoStart", 0) == 1;
                 // Milliseconds between refreshes. The default 10000 gives one refresh every 10
                 // seconds.
                 this.WDTAutoResetInterval = Convert.ToInt32(regkey.GetValue("WDTAutoResetInterval", 10000));
                 this.WDTInitialTimer = Convert.ToInt16(regkey.GetValue("WDTInitialTimer", 60));
-                this.WDTInitialMode = ((int)regkey.GetValue("WDTInitialMode", 0) == 1) ? true : false;
+                this.WDTInitialMode = (int)regkey.GetValue("WDTInitialMode", 0) == 1;
             }
         } catch(Exception ex) {
             LogData(ex.ToString(), EventLogEntryType.Warning);

@@ -71,7 +71,7 @@ namespace talteRo {
 			this.SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.DoubleBuffer, true);
 			// DoubleBuffered is protected, so reflection is the only way to turn it on for child
 			// controls.
-			_PropertyInfo = ((Type)this.GetType()).GetProperty("DoubleBuffered", BindingFlags.Instance | BindingFlags.NonPublic);
+			_PropertyInfo = this.GetType().GetProperty("DoubleBuffered", BindingFlags.Instance | BindingFlags.NonPublic);
 			foreach (Control CurrentControl in Controls)
 			{
 				this._PropertyInfo.SetValue(CurrentControl, true, null);
