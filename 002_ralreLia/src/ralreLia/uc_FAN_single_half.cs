@@ -168,21 +168,21 @@ namespace ralreLia
             float start = 270.0f;
             // Integer math before the float store: Duty 51 gives 18360/100 = 183 degrees. Duty 0
             // gives 0, so only the light ring is drawn.
-            float sweepPercent = 360 * Duty / 100;
+            float sweepAngle = 360 * Duty / 100;
 
             try
             {
-                if (sweepPercent >= 1.0f)
+                if (sweepAngle >= 1.0f)
                 {
                     // Draw dark part
                     e.Graphics.DrawArc(pen_dark, 4, 4,
                         (tableLayoutPanel1.Width - 8), (tableLayoutPanel1.Height - 8),
-                        start, sweepPercent);
+                        start, sweepAngle);
 
                     // Draw light part
                     e.Graphics.DrawArc(pen_light, 4, 4,
                         (tableLayoutPanel1.Width - 8), (tableLayoutPanel1.Height - 8),
-                        start + sweepPercent, (360 - sweepPercent));
+                        start + sweepAngle, (360 - sweepAngle));
                 }
                 else
                 {

@@ -52,10 +52,10 @@ namespace ralreLia
             Timer1.Enabled = true;
             // The timer is stopped once the handle is gone, so Invoke is never called on a
             // destroyed control.
-            this.HandleDestroyed += uc_GPIO_v2_HandleDestroyed;
+            this.HandleDestroyed += uc_GPIO_v3_HandleDestroyed;
         }
 
-        void uc_GPIO_v2_HandleDestroyed(object sender, EventArgs e)
+        void uc_GPIO_v3_HandleDestroyed(object sender, EventArgs e)
         {
             Timer1.Stop();
         }

@@ -27,10 +27,10 @@ namespace ralreLia
             Timer1 = new System.Timers.Timer();
             Timer1.Interval = 2000;
             Timer1.Elapsed += Timer1_Elapsed;
-            HandleDestroyed += uc_HWMonitorV2_HandleDestroyed;
+            HandleDestroyed += uc_HWMonitor_v3_HandleDestroyed;
         }
 
-        private void uc_HWMonitorV2_HandleDestroyed(object sender,EventArgs e)
+        private void uc_HWMonitor_v3_HandleDestroyed(object sender,EventArgs e)
         {
             Timer1.Stop();
         }
@@ -619,12 +619,12 @@ namespace ralreLia
         /// </summary>
         void updateUIChart(float[] values , int index , int length , Chart chart)
         {
-            DateTime XDt_Min = DateTime.Now;
-            double NowTimeInDouble = XDt_Min.ToOADate();
+            DateTime XDt_Now = DateTime.Now;
+            double NowTimeInDouble = XDt_Now.ToOADate();
             double LastTimeInDouble;
 
-            DateTime XDt_Max = XDt_Min.AddSeconds(-120D);
-            LastTimeInDouble = XDt_Max.ToOADate();
+            DateTime XDt_Last = XDt_Now.AddSeconds(-120D);
+            LastTimeInDouble = XDt_Last.ToOADate();
 
             for(int i = index ; i < index + length ; i ++)
             {
