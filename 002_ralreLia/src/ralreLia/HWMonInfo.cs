@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using System.Management;
-using System.Data.SqlClient;
 using System.Drawing.Drawing2D;
 
 namespace ralreLia
