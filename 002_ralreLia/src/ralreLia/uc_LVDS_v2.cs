@@ -18,10 +18,10 @@ namespace ralreLia {
         }
 
         private void LVDS_Load(object sender, EventArgs e) {
-            short LVDS_n = LVDS_GetnLVDS();
+            short nLVDS = LVDS_GetnLVDS();
             // The arrays hold two entries, so the loop requires the driver's count to be at most
             // 2.
-            for (short LVDS_N = 0; LVDS_N < LVDS_n; LVDS_N++) {
+            for (short LVDS_N = 0; LVDS_N < nLVDS; LVDS_N++) {
                 // On an MS-98H3 board, only the display whose zero-based index equals
                 // LVDS_GetType() is shown. The other displays are skipped and their panels stay
                 // hidden.
